@@ -1,0 +1,9 @@
+/*
+ * One log entry of a run, kept in AppSession.Logs.
+ */
+namespace Obsalin
+{
+    public class Log
+    {
+    }
+}

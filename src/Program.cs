@@ -1,0 +1,18 @@
+/*
+ * Starts the program: one session with default settings, and its settings dialog.
+ */
+using System;
+
+namespace Obsalin
+{
+    internal static class Program
+    {
+        [STAThread]
+        private static void Main()
+        {
+            AppSettings cfg = new AppSettings();
+            AppSession session = new AppSession("OhneMaklerNet", "OhneMakler.net", cfg);
+            new FrmOhneMaklerNetSetting(session).ShowDialog();
+        }
+    }
+}
