@@ -332,7 +332,7 @@ namespace Obsalin
             this.ClientSize = new System.Drawing.Size(600, 540);
             this.Controls.Add(this.Tab1);
             this.Name = "FrmOhneMaklerNetSetting";
-            this.Load += new System.EventHandler(this.FrmZooplaCoUkSetting_Load);
+            this.Load += new System.EventHandler(this.FrmOhneMaklerNetSetting_Load);
             this.PhoneFormat.SelectedIndexChanged += new System.EventHandler(this.PhoneFormat_SelectedIndexChanged);
             this.IsSaveOnlyHasPhone.CheckedChanged += new System.EventHandler(this.IsSaveOnlyHasPhone_CheckedChanged);
             this.FilterPhoneInitial.TextChanged += new System.EventHandler(this.FilterPhoneInitial_TextChanged);

@@ -66,7 +66,7 @@ namespace Obsalin
             if (SdhInit)  SetFilterPhoneInitial();
         }
 
-        private void FrmZooplaCoUkSetting_Load(object sender, EventArgs e)
+        private void FrmOhneMaklerNetSetting_Load(object sender, EventArgs e)
         {
             SetCfg(Session.Cfg);
             SdhInit = true;
@@ -153,9 +153,9 @@ namespace Obsalin
                         {
                             var arr = FilterPhoneInitial.Text.Split("\uDFDB", StringSplitOptions.None);
                             var lst = new List<string>();
-                            foreach (var nS in arr)
+                            foreach (var initial in arr)
                             {
-                                lst.Add(p1 + nS + @"⊫⊫");
+                                lst.Add(p1 + initial + @"⊫⊫");
                             }
                             filterPhoneInitialInfo = String.Join(@"珇珋", lst);
                         }
