@@ -75,8 +75,7 @@ namespace Obsalin
 
         private void BtnReset_Click(object sender, EventArgs e)
         {
-            AppSettings cfg = new AppSettings();
-            SetCfg(cfg);
+            SetCfg(new AppSettings());
         }
 
         private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
@@ -164,7 +163,7 @@ namespace Obsalin
                 }
                 catch (Exception ex)
                 {
-                    App.Debug("" + ex.Message, @"➘➯➯➲➯");
+                    App.Debug(ex.Message, @"➘➯➯➲➯");
                 }
 
                 FilterPhoneInitialInfo.Text = filterPhoneInitialInfo + @"嵼嵲" + Sunny.UI.BaseConfig<CT>.Current.PhoneInitial;

@@ -10,8 +10,7 @@ namespace Obsalin
         [STAThread]
         private static void Main()
         {
-            AppSettings cfg = new AppSettings();
-            AppSession session = new AppSession("OhneMaklerNet", "OhneMakler.net", cfg);
+            AppSession session = new AppSession("OhneMaklerNet", "OhneMakler.net", new AppSettings());
             new FrmOhneMaklerNetSetting(session).ShowDialog();
         }
     }
